@@ -1,0 +1,4 @@
+public enum AndroidDialogResult {
+	YES,
+	NO
+}

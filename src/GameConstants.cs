@@ -1,0 +1,3 @@
+public class GameConstants {
+	public const string ratepopubMoreGamesUrl = "market://search?q=pub:Publisher";
+}
